@@ -1,0 +1,220 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace JALDATIX.SCP.Models.ScpEntity
+{
+    /// <summary>
+    /// Read-only view of invoiced shipment lines. BillNum is the only key, so Entity Framework
+    /// treats all lines of one shipment as the same entity: a query returns the first materialized
+    /// line repeated for every line of that bill. Use AsNoTracking or a projection to get distinct
+    /// lines.
+    /// </summary>
+    public class V_BillInvoiceDetail
+    {        
+        /// <summary>
+        /// Identity but not the key; it cannot tell lines apart.
+        /// </summary>
+        [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
+        public int UID { get; set; }
+
+        /// <summary>
+        /// The key attribute sits before the doc comment, so that comment is not attached to the
+        /// property.
+        /// </summary>
+        [Key]
+        /// <summary>
+        /// 送货单号
+        /// </summary>
+        [StringLength(50)]
+        public string BillNum { get; set; }
+        
+        /// <summary>
+        /// 采单号
+        /// </summary>
+        [StringLength(50)]
+        public string PoBillNum { get; set; }
+        
+        /// <summary>
+        /// 采单行号
+        /// </summary>
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int PoLineNum { get; set; }
+        
+        /// <summary>
+        /// 资材物流单号
+        /// </summary>
+        [StringLength(50)]
+        public string AsnBillNUm { get; set; }   
+
+        /// <summary>
+        /// 零件号
+        /// </summary>
+        [StringLength(50)]
+        public string PartCode { get; set; }
+       
+        /// <summary>
+        /// 批次
+        /// </summary>
+        [StringLength(50)]
+        public string Batch { get; set; }
+        
+        /// <summary>
+        /// 生产日期
+        /// </summary>
+        [Column(TypeName = "date")]
+        public DateTime ProduceDate  { get; set; }
+        
+        /// <summary>
+        /// 供应商批次
+        /// </summary>
+        [StringLength(50)]
+        public string VendBatch { get; set; }
+        
+        /// <summary>
+        /// 数量
+        /// </summary>
+        [Column(TypeName = "money")]
+        public decimal Qty { get; set; }
+        
+        /// <summary>
+        /// PO单位
+        /// </summary>
+        [StringLength(50)]
+        public string PoUnit { get; set; }
+        
+        /// <summary>
+        /// 库存单位
+        /// </summary>
+        [StringLength(50)]
+        public string LocUnit { get; set; }
+        
+        /// <summary>
+        /// 单价
+        /// </summary>
+        [Column(TypeName = "money")]
+        public decimal Price { get; set; }
+        
+        /// <summary>
+        /// 货币
+        /// </summary>
+        [StringLength(50)]
+        public string Currency { get; set; }    
+
+        /// <summary>
+        /// 单箱数量
+        /// </summary>
+        [Column(TypeName = "money")]
+        public decimal PackQty { get; set; }
+
+        /// <summary>
+        /// 状态
+        /// </summary>
+        public int State { get; set; }
+
+        /// <summary>
+        /// 送货时间
+        /// </summary>
+        public DateTime BillTime { get; set; }
+
+        /// <summary>
+        /// 发票号
+        /// </summary>
+        [StringLength(50)]
+        public string InvoiceNum { get; set; }
+            
+        /// <summary>
+        /// 快递单号
+        /// </summary>
+        [StringLength(50)]
+        public string ExpressNum { get; set; }  
+        /// <summary>
+        /// 供应商
+        /// </summary>
+        [Required] 
+        [StringLength(50)]
+        public string VendId { get; set; }
+
+        /// <summary>
+        /// 员工名字
+        /// </summary>
+        [Required]
+        [StringLength(50)]
+        public string OperName { get; set; }
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        [StringLength(50)]
+        public string Remark { get; set; }
+
+        /// <summary>
+        /// 货币名称
+        /// </summary>
+        [StringLength(50)]
+        public string CurrencyDesc { get; set; }
+
+        /// <summary>
+        /// ERP代码
+        /// </summary>
+        [Required]
+        [StringLength(50)]
+        public string ErpPartCode { get; set; }
+
+        /// <summary>
+        /// 图号
+        /// </summary>
+        [Required]
+        public string PartDesc1 { get; set; }
+        
+        /// <summary>
+        /// 零件名称
+        /// </summary>
+        [Required]
+        public string PartDesc2 { get; set; }
+
+        /// <summary>
+        /// 项目
+        /// </summary>
+        [Required]
+        [StringLength(50)]        
+        public string ProjectId { get; set; }
+
+        /// <summary>
+        /// 单位
+        /// </summary>
+        [Required]
+        [StringLength(50)]       
+        public string Unit { get; set; }
+               
+        /// <summary>
+        /// 零件分类
+        /// </summary>
+        [Required]
+        [StringLength(50)]    
+        public string PartGroup { get; set; }
+
+        /// <summary>
+        /// 规格
+        /// </summary>
+        [StringLength(100)]
+        public string Configuration { get; set; }
+
+        /// <summary>
+        /// 有效期
+        /// </summary>
+        public int? ValidityDays { get; set; }
+
+        /// <summary>
+        /// 收货接口
+        /// </summary>
+        [StringLength(50)]
+        public string ReceivePort { get; set; }
+
+        /// <summary>
+        /// 包装箱Pallet尺寸(长*宽*高)
+        /// </summary>
+        [StringLength(50)]
+        public string PalletSize { get; set; }
+    }
+}

@@ -31,6 +31,7 @@ namespace JALDATIX.SCP.Models
             //禁用数据库初始化以改善系统性能
             Database.SetInitializer<ScpEntities>(null);
             Database.SetInitializer<UniApiEntities>(null);
+            Database.SetInitializer<AppBoxContext>(null);
 
         }
         /// <summary>

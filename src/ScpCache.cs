@@ -144,7 +144,7 @@ namespace JALDATIX.SCP.Models
         /// <returns></returns>
         public static string GetPartDesc(string wmsDataPartCode)
         {
-            return "";
+            return GetPartDesc1(wmsDataPartCode);
         }
         /// <summary>
         /// 获取服务器时间

@@ -19,6 +19,28 @@ namespace JALDATIX.SCP.Models.Enums
     #endregion
 
     /// <summary>
+    /// 异常代码
+    /// </summary>
+    public enum ResultCode
+    {
+        [Description("系统异常")]
+        Exception = 0,
+        [Description("数据验证失败")]
+        DbEntityValidationException = 1
+    }
+
+    /// <summary>
+    /// 版本状态，存入 int 类型的 State 字段
+    /// </summary>
+    public static class VersionState
+    {
+        /// <summary>
+        /// 使用中
+        /// </summary>
+        public const int Using = 1;
+    }
+
+    /// <summary>
     /// Member names differ from their Description text. The Description is the readable project
     /// label.
     /// </summary>

@@ -1,0 +1,43 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace JALDATIX.SCP.Models.UniApiEntity
+{
+    /// <summary>
+    /// 采购订单信息接口表 (xxqad_pod_det)
+    /// </summary>
+    public class xxqad_pod_det
+    {
+        [Key]
+        public int xxqad_pod_uid { get; set; }
+        public string xxqad_pod_seq { get; set; }
+        public string xxqad_pod_nbr { get; set; }
+        public string xxqad_pod_modtype { get; set; }
+        public string xxqad_pod_site { get; set; }
+        public string xxqad_pod_domain { get; set; }
+        public string xxqad_pod_part { get; set; }
+        public string xxqad_pod_desc { get; set; }
+        public decimal xxqad_pod_qty_ord { get; set; }
+        public decimal xxqad_pod_qty_rct { get; set; }
+        public decimal xxqad_pod_qty_std { get; set; }
+        public decimal xxqad_pod_price { get; set; }
+        public string xxqad_pod_curr { get; set; }
+        public string xxqad_pod_loc_um { get; set; }
+        public string xxqad_pod_um { get; set; }
+        public decimal xxqad_pod_um_conv { get; set; }
+        public string xxqad_pod_vend { get; set; }
+        public string xxqad_pod_name { get; set; }
+        public string xxqad_pod_attn { get; set; }
+        public string xxqad_pod_ship { get; set; }
+        public string xxqad_pod_made { get; set; }
+        public string xxqad_pod_buyer { get; set; }
+        public string xxqad_pod_buyer_phone { get; set; }
+        public string xxqad_pod_status { get; set; }
+        public string xxqad_pod_qadread { get; set; }
+        public string xxqad_pod_wmsread { get; set; }
+        public string xxqad_pod_scmread { get; set; }
+        public string xxqad_pod_mesread { get; set; }
+        public string xxqad_pod_rmks { get; set; }
+        public string xxqad_pod_createur { get; set; }
+        public string xxqad_pod_updateur { get; set; }
+    }
+}

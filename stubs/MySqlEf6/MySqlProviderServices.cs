@@ -38,7 +38,7 @@ namespace MySqlEf6
         /// <summary>
         /// Rewrites SQL Server 2008 SQL as EF6 writes it in MariaDB's dialect.
         /// </summary>
-        public static string ToMySql(string sql)
+        private static string ToMySql(string sql)
         {
             sql = sql.Replace("[dbo].", "");
             sql = Regex.Replace(sql, @"^INSERT \[", "INSERT INTO [");

@@ -164,7 +164,7 @@ namespace JALDATIX.SCP.Models
                 Console.WriteLine(oce.ToString());
                 throw new ScpException(ResultCode.Exception, "9999", oce.ToString());
             }
-            catch (ScpException ex)
+            catch (DbUpdateException ex)
             {
                 Console.WriteLine(ex.ToString());
                 if (ex.InnerException != null && ex.InnerException.GetType() == typeof(UpdateException))
@@ -174,6 +174,7 @@ namespace JALDATIX.SCP.Models
                     throw new ScpException(ResultCode.Exception, "0000",ex.ToString());
                 }
                 else if (ex.InnerException != null) throw ex.InnerException;
+                else throw;
             }
 
         }

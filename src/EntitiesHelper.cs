@@ -91,8 +91,7 @@ namespace JALDATIX.SCP.Models
         }
 
         /// <summary>
-        /// In-memory variant. Errors are only written to the console, so callers can get total 0 or
-        /// a null list instead of an exception.
+        /// In-memory variant. Errors are written to the console and thrown on to the caller.
         /// </summary>
         public static List<T> GetPagedDataAsc<T, TKey>(List<T> sourceList, Expression<Func<T, T>> select, Expression<Func<T, bool>> @where, Expression<Func<T, TKey>> order, int pageIndex, int pageSize, out int total) where T : class
         {
@@ -107,6 +106,7 @@ namespace JALDATIX.SCP.Models
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }
             try
             {
@@ -115,6 +115,7 @@ namespace JALDATIX.SCP.Models
             catch (Exception ex)
             {
                 Console.WriteLine(ex);
+                throw;
             }
 
 

@@ -224,12 +224,11 @@ namespace JALDATIX.SCP.Models.ScpEntity
         {
             get
             {
-                // Each decimal is rounded to an int before subtracting, using banker's rounding
-                // (to the nearest, ties to even). Example: ReceivedQty 10.5 becomes 10 and BillQty
-                // 3.5 becomes 4, so Qty is 6, not 7. A value outside the int range throws
-                // OverflowException, and the result can be negative when BillQty is greater than
-                // ReceivedQty.
-                return Convert.ToInt32(this.ReceivedQty) - Convert.ToInt32(this.BillQty);
+                // The difference is rounded to an int, using banker's rounding (to the nearest,
+                // ties to even). Example: ReceivedQty 10.5 and BillQty 3.5 give 7. A value outside
+                // the int range throws OverflowException, and the result can be negative when
+                // BillQty is greater than ReceivedQty.
+                return Convert.ToInt32(this.ReceivedQty - this.BillQty);
             }
         }
 

@@ -5,15 +5,14 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace JALDATIX.SCP.Models.ScpEntity
 {
     /// <summary>
-    /// Read-only view of invoiced shipment lines. BillNum is the only key, so Entity Framework
-    /// treats all lines of one shipment as the same entity: a query returns the first materialized
-    /// line repeated for every line of that bill. Use AsNoTracking or a projection to get distinct
-    /// lines.
+    /// Read-only view of invoiced shipment lines, keyed like TB_INVOICE_DETAIL by BillNum,
+    /// PoBillNum, PoLineNum, AsnBillNUm, PartCode and Batch, so each line of a shipment is its own
+    /// entity.
     /// </summary>
     public class V_BillInvoiceDetail
     {        
         /// <summary>
-        /// Identity but not the key; it cannot tell lines apart.
+        /// Identity but not the key.
         /// </summary>
         [DatabaseGenerated(DatabaseGeneratedOption.Identity)]
         public int UID { get; set; }
@@ -22,7 +21,7 @@ namespace JALDATIX.SCP.Models.ScpEntity
         /// The key attribute sits before the doc comment, so that comment is not attached to the
         /// property.
         /// </summary>
-        [Key]
+        [Key, Column(Order = 0)]
         /// <summary>
         /// 送货单号
         /// </summary>
@@ -32,30 +31,35 @@ namespace JALDATIX.SCP.Models.ScpEntity
         /// <summary>
         /// 采单号
         /// </summary>
+        [Key, Column(Order = 1)]
         [StringLength(50)]
         public string PoBillNum { get; set; }
         
         /// <summary>
         /// 采单行号
         /// </summary>
+        [Key, Column(Order = 2)]
         [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int PoLineNum { get; set; }
         
         /// <summary>
         /// 资材物流单号
         /// </summary>
+        [Key, Column(Order = 3)]
         [StringLength(50)]
         public string AsnBillNUm { get; set; }   
 
         /// <summary>
         /// 零件号
         /// </summary>
+        [Key, Column(Order = 4)]
         [StringLength(50)]
         public string PartCode { get; set; }
        
         /// <summary>
         /// 批次
         /// </summary>
+        [Key, Column(Order = 5)]
         [StringLength(50)]
         public string Batch { get; set; }
         

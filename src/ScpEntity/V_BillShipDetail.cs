@@ -5,9 +5,8 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace JALDATIX.SCP.Models.ScpEntity
 {
     /// <summary>
-    /// Read-only shipment line view. BillNum alone is the key, so rows of one bill with different
-    /// PoBillNum/PoLineNum collapse to one tracked entity and repeat in results. PoLineNum is
-    /// DatabaseGenerated None, but it is not part of the key. AsnBillNum and AsnBillNUm are
+    /// Read-only shipment line view, keyed like TF_ASN_DETAIL by BillNum, PoBillNum, PoLineNum and
+    /// PartCode, so each line of a bill is its own entity. AsnBillNum and AsnBillNUm are
     /// separate properties that differ only in case.
     /// </summary>
     public class V_BillShipDetail
@@ -18,25 +17,28 @@ namespace JALDATIX.SCP.Models.ScpEntity
         /// <summary>
         /// 送货单号
         /// </summary>
-        [Key]
+        [Key, Column(Order = 0)]
         [StringLength(50)]
         public string BillNum { get; set; }
         
         /// <summary>
         /// 采购单号
         /// </summary>
+        [Key, Column(Order = 1)]
         [StringLength(50)]
         public string PoBillNum { get; set; }
         
         /// <summary>
         /// 采购单行号
         /// </summary>
+        [Key, Column(Order = 2)]
         [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int PoLineNum { get; set; }
 
         /// <summary>
         /// 零件号
         /// </summary>
+        [Key, Column(Order = 3)]
         [StringLength(50)]
         public string PartCode { get; set; }
        

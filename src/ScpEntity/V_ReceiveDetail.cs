@@ -5,8 +5,8 @@ namespace JALDATIX.SCP.Models.ScpEntity
     using System.ComponentModel.DataAnnotations.Schema;
 
     /// <summary>
-    /// The key is BillNum then PartCode. The Column Order on PoLineNum does not make it part of the
-    /// key.
+    /// Keyed like TB_RECEIVE_DETAIL by BillNum, PoLineNum, PartCode and Batch, so the same part
+    /// on two order lines or in two batches gives two entities.
     /// </summary>
     public class V_ReceiveDetail
     {
@@ -20,6 +20,7 @@ namespace JALDATIX.SCP.Models.ScpEntity
         [StringLength(50)]
         public string PoBillNum { get; set; }
 
+        [Key]
         [Column(Order = 1)]
         [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int PoLineNum { get; set; }
@@ -29,6 +30,8 @@ namespace JALDATIX.SCP.Models.ScpEntity
         [StringLength(50)]
         public string PartCode { get; set; }
 
+        [Key]
+        [Column(Order = 3)]
         [StringLength(50)]
         public string Batch { get; set; }
 
@@ -72,12 +75,12 @@ namespace JALDATIX.SCP.Models.ScpEntity
         public DateTime ReceiveTime { get; set; }
 
         /// <summary>
-        /// EF ignores getter-only properties, so this is computed in memory, not read. Each
-        /// quantity is rounded to an int (half to even) before subtracting: 10.5 received and 3.5
-        /// billed give 10 - 4 = 6, not 7. The result is negative when less was received than
-        /// billed, and a value beyond int range throws OverflowException.
+        /// EF ignores getter-only properties, so this is computed in memory, not read. The
+        /// difference is rounded to an int (half to even): 10.5 received and 3.5 billed give 7.
+        /// The result is negative when less was received than billed, and a value beyond int range
+        /// throws OverflowException.
         /// </summary>
-        public int Qty { get { return Convert.ToInt32(ReceivedQty) - Convert.ToInt32(BillQty); } }
+        public int Qty { get { return Convert.ToInt32(ReceivedQty - BillQty); } }
 
         [Required]
         public string PartDesc1 { get; set; }

@@ -4,26 +4,33 @@ namespace JALDATIX.SCP.Models.ScpEntity
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel.DataAnnotations.Schema;
     /// <summary>
-    /// BillNum alone is the key, so in a tracked query all rows sharing a BillNum resolve to the
-    /// same entity instance.
+    /// Keyed like TB_RECEIVE_DETAIL by BillNum, PoLineNum, PartCode and Batch, so each part line
+    /// of a bill is its own entity in a tracked query.
     /// </summary>
     public class V_ReceiveReport
     {
         public int UID { get; set; }
 
         [Key]
+        [Column(Order = 0)]
         [StringLength(50)]
         public string BillNum { get; set; }
 
         [StringLength(50)]
         public string PoBillNum { get; set; }
 
+        [Key]
+        [Column(Order = 1)]
         [DatabaseGenerated(DatabaseGeneratedOption.None)]
         public int PoLineNum { get; set; }
 
+        [Key]
+        [Column(Order = 2)]
         [StringLength(50)]
         public string PartCode { get; set; }
 
+        [Key]
+        [Column(Order = 3)]
         [StringLength(50)]
         public string Batch { get; set; }
 

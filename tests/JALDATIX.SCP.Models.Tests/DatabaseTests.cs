@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using JALDATIX.SCP.Models.AppBoxEntity;
 using JALDATIX.SCP.Models.ScpEntity;
@@ -46,6 +47,40 @@ namespace JALDATIX.SCP.Models.Tests
                 Assert.True(vender.UID > 0);
                 Assert.Equal("desc P001", db.TA_PART.Find("P001").PartDesc1);
             }
+        }
+
+        [Fact]
+        public void ScpEntities_ViewsKeepEachLineOfABill()
+        {
+            const string twoPoLines = "('R1','PO1',1,'A1','P1','L1'), ('R1','PO1',2,'A1','P1','L1')";
+            const string andABatch = twoPoLines + ", ('R1','PO1',2,'A1','P1','L2')";
+            using (var db = EntitiesFactory.CreateScpInstance())
+            {
+                var lines = new[] { "1 L1", "2 L1", "2 L2" };
+                Assert.Equal(lines, ReadView<V_BillInvoiceDetail>(db, andABatch).Select(d => d.PoLineNum + " " + d.Batch).OrderBy(l => l));
+                Assert.Equal(lines, ReadView<V_ReceiveDetail>(db, andABatch).Select(d => d.PoLineNum + " " + d.Batch).OrderBy(l => l));
+                Assert.Equal(lines, ReadView<V_ReceiveReport>(db, andABatch).Select(d => d.PoLineNum + " " + d.Batch).OrderBy(l => l));
+                Assert.Equal(new[] { 1, 2 }, ReadView<V_BillShipDetail>(db, twoPoLines).Select(d => d.PoLineNum).OrderBy(l => l));
+            }
+        }
+
+        /// <summary>
+        /// Makes a table in the place of the view that T maps, a column for each property, fills it
+        /// with the given lines and reads them back through the context's set.
+        /// </summary>
+        private static List<T> ReadView<T>(ScpEntities db, string lines) where T : class
+        {
+            var columns = typeof(T).GetProperties().Where(p => p.CanWrite).GroupBy(p => p.Name.ToUpperInvariant()).Select(g => g.First())
+                .Select(p => $"`{p.Name}` {ColumnType(Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType, p.PropertyType.IsValueType && Nullable.GetUnderlyingType(p.PropertyType) == null)}");
+            db.Database.ExecuteSqlCommand($"CREATE OR REPLACE TABLE {typeof(T).Name} ({string.Join(", ", columns)})");
+            db.Database.ExecuteSqlCommand($"INSERT INTO {typeof(T).Name} (BillNum, PoBillNum, PoLineNum, AsnBillNum, PartCode, Batch) VALUES {lines}");
+            return db.Set<T>().ToList();
+        }
+
+        private static string ColumnType(Type type, bool notNull)
+        {
+            var sqlType = type == typeof(int) ? "INT" : type == typeof(decimal) ? "DECIMAL(19,4)" : type == typeof(DateTime) ? "DATETIME" : "VARCHAR(100)";
+            return notNull ? sqlType + " NOT NULL DEFAULT " + (type == typeof(DateTime) ? "'2026-12-01'" : "0") : sqlType;
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using JALDATIX.SCP.Models.Enums;
@@ -25,11 +26,9 @@ namespace JALDATIX.SCP.Models.Tests
         }
 
         [Fact]
-        public void PagedDataOnAList_FailingFilterGivesNoRowsInsteadOfAnError()
+        public void PagedDataOnAList_FailingFilterThrows()
         {
-            var page = EntitiesHelper.GetPagedDataAsc(Settings, s => s, s => int.Parse(s.数据库名称) > 0, s => s.数据库名称, 1, 2, out var total);
-            Assert.Equal(0, total);
-            Assert.Null(page);
+            Assert.Throws<FormatException>(() => EntitiesHelper.GetPagedDataAsc(Settings, s => s, s => int.Parse(s.数据库名称) > 0, s => s.数据库名称, 1, 2, out _));
         }
 
         [Fact]

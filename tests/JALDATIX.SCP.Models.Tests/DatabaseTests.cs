@@ -71,14 +71,16 @@ namespace JALDATIX.SCP.Models.Tests
         private static List<T> ReadView<T>(ScpEntities db, string lines) where T : class
         {
             var columns = typeof(T).GetProperties().Where(p => p.CanWrite).GroupBy(p => p.Name.ToUpperInvariant()).Select(g => g.First())
-                .Select(p => $"`{p.Name}` {ColumnType(Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType, p.PropertyType.IsValueType && Nullable.GetUnderlyingType(p.PropertyType) == null)}");
+                .Select(p => $"`{p.Name}` {ColumnType(p.PropertyType)}");
             db.Database.ExecuteSqlCommand($"CREATE OR REPLACE TABLE {typeof(T).Name} ({string.Join(", ", columns)})");
             db.Database.ExecuteSqlCommand($"INSERT INTO {typeof(T).Name} (BillNum, PoBillNum, PoLineNum, AsnBillNum, PartCode, Batch) VALUES {lines}");
             return db.Set<T>().ToList();
         }
 
-        private static string ColumnType(Type type, bool notNull)
+        private static string ColumnType(Type propertyType)
         {
+            var type = Nullable.GetUnderlyingType(propertyType) ?? propertyType;
+            var notNull = type == propertyType && type.IsValueType;
             var sqlType = type == typeof(int) ? "INT" : type == typeof(decimal) ? "DECIMAL(19,4)" : type == typeof(DateTime) ? "DATETIME" : "VARCHAR(100)";
             return notNull ? sqlType + " NOT NULL DEFAULT " + (type == typeof(DateTime) ? "'2026-12-01'" : "0") : sqlType;
         }

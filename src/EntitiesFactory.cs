@@ -44,9 +44,7 @@ namespace JALDATIX.SCP.Models
             // failures escape as they are.
             try
             {
-                var efcs = GetEfConnectionString(GlobalConfig.ScpDatabase);
-                var scpDb = new ScpEntities(efcs);
-                return scpDb;
+                return new ScpEntities(GetEfConnectionString(GlobalConfig.ScpDatabase));
             }
             catch (SqlException se)
             {
@@ -63,9 +61,7 @@ namespace JALDATIX.SCP.Models
         {
             try
             {
-                var efcs = GetEfConnectionString(GlobalConfig.UniApiDatabase);
-                var scpDb = new UniApiEntities(efcs);
-                return scpDb;
+                return new UniApiEntities(GetEfConnectionString(GlobalConfig.UniApiDatabase));
             }
             catch (SqlException se)
             {
@@ -80,9 +76,7 @@ namespace JALDATIX.SCP.Models
         {
             try
             {
-                var efcs = GetEfConnectionString(GlobalConfig.AppBoxDatabase);
-                var appBoxDb = new AppBoxContext(efcs);
-                return appBoxDb;
+                return new AppBoxContext(GetEfConnectionString(GlobalConfig.AppBoxDatabase));
             }
             catch (SqlException se)
             {
@@ -144,20 +138,18 @@ namespace JALDATIX.SCP.Models
             }
             catch (DbEntityValidationException e)
             {
+                var sb = new StringBuilder();
+                foreach (var error in e.EntityValidationErrors.ToList())
                 {
-                    var sb = new StringBuilder();
-                    foreach (var error in e.EntityValidationErrors.ToList())
+                    error.ValidationErrors.ToList().ForEach(i =>
                     {
-                        error.ValidationErrors.ToList().ForEach(i =>
-                        {
-                            sb.AppendFormat("表：{0}，字段：{1}，信息：{2}\r\n", error.Entry.Entity.GetType().Name, i.PropertyName,
-                            i.ErrorMessage);
-                        }
-                       );
-
+                        sb.AppendFormat("表：{0}，字段：{1}，信息：{2}\r\n", error.Entry.Entity.GetType().Name, i.PropertyName,
+                        i.ErrorMessage);
                     }
-                    throw new ScpException(ResultCode.DbEntityValidationException, sb.ToString(), $"字段验证失败{sb.ToString()}");
+                   );
+
                 }
+                throw new ScpException(ResultCode.DbEntityValidationException, sb.ToString(), $"字段验证失败{sb.ToString()}");
             }
             catch (OptimisticConcurrencyException oce)
             {
@@ -169,8 +161,6 @@ namespace JALDATIX.SCP.Models
                 Console.WriteLine(ex.ToString());
                 if (ex.InnerException != null && ex.InnerException.GetType() == typeof(UpdateException))
                 {
-                    var innerEx = (UpdateException)ex.InnerException;
-
                     throw new ScpException(ResultCode.Exception, "0000",ex.ToString());
                 }
                 else if (ex.InnerException != null) throw ex.InnerException;

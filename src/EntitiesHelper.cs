@@ -40,8 +40,7 @@ namespace JALDATIX.SCP.Models
         /// <returns></returns>
         public static List<T> GetData<T, TKey>(DbContext db, Expression<Func<T, T>> select, Expression<Func<T, bool>> @where, Expression<Func<T, TKey>> order) where T : class
         {
-            var list = db.Set<T>().Where(@where).OrderBy(order).Select(select).ToList();
-            return list;
+            return db.Set<T>().Where(@where).OrderBy(order).Select(select).ToList();
         }
         /// <summary>
         /// Runs two queries: count is the filtered total, while the list is the full ordered
@@ -50,8 +49,7 @@ namespace JALDATIX.SCP.Models
         public static List<object> GetData<T, TKey>(DbContext db, Expression<Func<T, object>> select, Expression<Func<T, bool>> @where, Expression<Func<T, TKey>> order, out int count) where T : class
         {
             count = db.Set<T>().Where(@where).Count();
-            var list = db.Set<T>().Where(@where).OrderBy(order).Select(select).ToList();
-            return list;
+            return db.Set<T>().Where(@where).OrderBy(order).Select(select).ToList();
         }
         /// <summary>
         /// 通用分页获取，升序！
@@ -74,9 +72,7 @@ namespace JALDATIX.SCP.Models
 
             // pageIndex is 1-based; pageIndex 3 with pageSize 20 skips 40 rows and takes at most
             // 20. Because OrderBy comes before Skip, SQL paging is valid in EF.
-            var list = db.Set<T>().Where(@where).OrderBy(order).Select(select).Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
-
-            return list;
+            return db.Set<T>().Where(@where).OrderBy(order).Select(select).Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
         }
 
         public static List<T> GetPagedDataAsc<T, TKey>(DbContext db, Expression<Func<T, T>> select, Expression<Func<T, bool>> @where, Expression<Func<T, TKey>> order, int pageIndex, int pageSize, out int total) where T : class
@@ -85,9 +81,7 @@ namespace JALDATIX.SCP.Models
             // loaded and filtered on the client for both the count and the page.
             total = db.Set<T>().Where(@where.Compile()).AsQueryable().Count();
 
-            var list = db.Set<T>().Where(@where.Compile()).AsQueryable().OrderBy(order).Select(select).Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
-
-            return list;
+            return db.Set<T>().Where(@where.Compile()).AsQueryable().OrderBy(order).Select(select).Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
         }
 
         /// <summary>
@@ -137,9 +131,7 @@ namespace JALDATIX.SCP.Models
         public static List<object> GetPagedDataDesc<T, TKey>(DbContext db, Expression<Func<T, object>> select, Expression<Func<T, bool>> @where, Expression<Func<T, TKey>> order, int pageIndex, int pageSize, out int total) where T : class
         {
             total = db.Set<T>().Where(@where).Count();//总条数
-            var list = db.Set<T>().Where(@where).OrderByDescending(order).Select(select).Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
-
-            return list;
+            return db.Set<T>().Where(@where).OrderByDescending(order).Select(select).Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
         }
         /// <summary>
         /// Unlike the ascending overload, this keeps the expression, so filtering and paging run in
@@ -148,17 +140,13 @@ namespace JALDATIX.SCP.Models
         public static List<T> GetPagedDataDesc<T, TKey>(DbContext db, Expression<Func<T, T>> select, Expression<Func<T, bool>> @where, Expression<Func<T, TKey>> order, int pageIndex, int pageSize, out int total) where T : class
         {
             total = db.Set<T>().Where(@where).Count();//总条数
-            var list = db.Set<T>().Where(@where).OrderByDescending(order).Select(select).Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
-
-            return list;
+            return db.Set<T>().Where(@where).OrderByDescending(order).Select(select).Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
         }
         public static List<T> GetPagedDataDesc<T, TKey>(List<T> sourceList, Expression<Func<T, T>> select, Expression<Func<T, bool>> @where, Expression<Func<T, TKey>> order, int pageIndex, int pageSize, out int total) where T : class
         {
 
             total = sourceList.Where(@where.Compile()).AsQueryable().Count();//总条数
-            var list = sourceList.Where(@where.Compile()).AsQueryable().OrderByDescending(order).Select(select).Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
-
-            return list;
+            return sourceList.Where(@where.Compile()).AsQueryable().OrderByDescending(order).Select(select).Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
         }
     }
 }

@@ -95,8 +95,7 @@ namespace JALDATIX.SCP.Models
 
         public static List<TA_CONFIG> GetDbConfigList(ScpEntities db)
         {
-            var list = db.TA_CONFIG.OrderByDescending(p => p.UID).ToList();
-            return list;
+            return db.TA_CONFIG.OrderByDescending(p => p.UID).ToList();
         }
         /// <summary>
         /// 刷新数据
@@ -126,16 +125,14 @@ namespace JALDATIX.SCP.Models
         {
             // SingleOrDefault throws when two vendors share a VendId. The search runs twice, and
             // an unknown id gives an empty string.
-            var vendName = VenderList.SingleOrDefault(p => p.VendId == vendId) == null ? string.Empty : VenderList.SingleOrDefault(p => p.VendId == vendId).VendName;
-            return vendName;
+            return VenderList.SingleOrDefault(p => p.VendId == vendId) == null ? string.Empty : VenderList.SingleOrDefault(p => p.VendId == vendId).VendName;
         }
         public static string GetVendIDByUser(string name)
         {
 
             // Matching is by the user Name, and two users with the same name make SingleOrDefault
             // throw.
-            var vendId = UsersList.SingleOrDefault(p => p.Name == name) == null ? string.Empty : UsersList.SingleOrDefault(p => p.Name == name).SupplierCode;
-            return vendId;
+            return UsersList.SingleOrDefault(p => p.Name == name) == null ? string.Empty : UsersList.SingleOrDefault(p => p.Name == name).SupplierCode;
         }
         /// <summary>
         /// 通过物料料号获取描述
@@ -219,8 +216,7 @@ namespace JALDATIX.SCP.Models
         {
             // Same single-match rule as the vendor lookup: a duplicate PartCode throws, and a
             // missing code gives an empty string.
-            var PartDesc = PartList.SingleOrDefault(p => p.PartCode == partCode) == null ? string.Empty : PartList.SingleOrDefault(p => p.PartCode == partCode).PartDesc1;
-            return PartDesc;
+            return PartList.SingleOrDefault(p => p.PartCode == partCode) == null ? string.Empty : PartList.SingleOrDefault(p => p.PartCode == partCode).PartDesc1;
         }
 
         //缓存数据库
@@ -244,14 +240,11 @@ namespace JALDATIX.SCP.Models
         /// </summary>
         public static string GetReceivePoBillNum(string billnum)
         {
-            var PoBillNum = ReceiveList.SingleOrDefault(p => p.BillNum == billnum) == null ? string.Empty : ReceiveList.SingleOrDefault(p => p.BillNum == billnum).PoBillNum;
-            return PoBillNum;
+            return ReceiveList.SingleOrDefault(p => p.BillNum == billnum) == null ? string.Empty : ReceiveList.SingleOrDefault(p => p.BillNum == billnum).PoBillNum;
         }
         public static string GetReceiveAsnBillNum(string billnum)
         {
-            // Returns AsnBillNum even though the local variable is named PoBillNum.
-            var PoBillNum = ReceiveList.SingleOrDefault(p => p.BillNum == billnum) == null ? string.Empty : ReceiveList.SingleOrDefault(p => p.BillNum == billnum).AsnBillNum;
-            return PoBillNum;
+            return ReceiveList.SingleOrDefault(p => p.BillNum == billnum) == null ? string.Empty : ReceiveList.SingleOrDefault(p => p.BillNum == billnum).AsnBillNum;
         }
     }
 }

@@ -9,7 +9,7 @@ using Xunit;
 namespace JALDATIX.SCP.Models.Tests
 {
     /// <summary>
-    /// Jobs 3, 4, 5 and 9 on MariaDB (scripts/db.sh).
+    /// The three contexts and paging on MariaDB (scripts/db.sh).
     /// </summary>
     public class DatabaseTests : IDisposable
     {

@@ -8,7 +8,8 @@ using Xunit;
 namespace JALDATIX.SCP.Models.Tests
 {
     /// <summary>
-    /// System parameters and lookups on MariaDB. ScpCache's caches are static, so each test empties them first.
+    /// System parameters and lookups on MariaDB. ScpCache's caches are static, so each test empties
+    /// them first.
     /// </summary>
     public class ScpCacheTests : IDisposable
     {
